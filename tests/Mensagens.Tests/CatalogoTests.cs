@@ -13,6 +13,10 @@ namespace Mensagens.Tests
         [Theory]
         [InlineData(typeof(MensagemErro))]
         [InlineData(typeof(MensagemInformacao))]
+        [InlineData(typeof(MensagemTitulo))]
+        [InlineData(typeof(MensagemAlerta))]
+        [InlineData(typeof(MensagemConfirmacao))]
+        [InlineData(typeof(MensagemDefeito))]
         public void CadaPropriedadeTemSuaEntradaNoResx(Type classe)
         {
             var propriedades = classe.GetProperties(BindingFlags.Public | BindingFlags.Static)
