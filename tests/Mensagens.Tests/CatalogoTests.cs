@@ -17,6 +17,7 @@ namespace Mensagens.Tests
         [InlineData(typeof(MensagemAlerta))]
         [InlineData(typeof(MensagemConfirmacao))]
         [InlineData(typeof(MensagemDefeito))]
+        [InlineData(typeof(MensagemRestricao))]
         public void CadaPropriedadeTemSuaEntradaNoResx(Type classe)
         {
             var propriedades = classe.GetProperties(BindingFlags.Public | BindingFlags.Static)
