@@ -12,5 +12,13 @@ if (propriedade?.PropertyType != typeof(string))
     return 1;
 }
 var texto = (string)propriedade.GetValue(null);
-Console.WriteLine(args.Length > 2 ? string.Format(texto, args.Skip(2).ToArray<object>()) : texto);
+try
+{
+    Console.WriteLine(args.Length > 2 ? string.Format(texto, args.Skip(2).ToArray<object>()) : texto);
+}
+catch (FormatException)
+{
+    Console.WriteLine($"Argumentos insuficientes para a mensagem {args[0]}.{args[1]}: {texto}");
+    return 1;
+}
 return 0;
